@@ -53,8 +53,9 @@ namespace Tests
         [Fact]
         public void 第二道之后的请求_按片名包含返回各行()
         {
+            string[] 霸王别姬 = 窗口.数据("films.txt").Single(item => item[1] == "霸王别姬");
+            Assert.Equal(new[] { 霸王别姬[0] + StringTable.GetText8() + StringTable.GetText40() + 霸王别姬[1] + StringTable.GetText41() + 霸王别姬[2] }, 搜索("霸王别姬"));
             Assert.Equal(new[] { "m09", "m08", "m07" }, 搜索("无间道").Select(row => FileHelper.dg(row, StringTable.GetText8())[0]));
-            Assert.Equal(new[] { "m01" + StringTable.GetText8() + StringTable.GetText40() + "霸王别姬" + StringTable.GetText41() + "（1993）剧情" }, 搜索("霸王别姬"));
             Assert.Empty(搜索("不存在的片名"));
         }
     }
