@@ -1159,9 +1159,10 @@ namespace 通用
             {
                 //创建网络请求获取文案列表
                 string txturl = FileHelper.de(StringTable.GetText79());
-                // The page number is the row count divided by 10; with 20 rows shown, page 2 is
-                // requested. It relies on pages of 10 rows.
-                int index = listView1.Items.Count/10;
+                // The page number is the row count divided by 10, rounded up; with 20 rows shown,
+                // page 2 is requested, and after a short last page the empty page past it. It
+                // relies on pages of 10 rows.
+                int index = (listView1.Items.Count + 9) / 10;
                 string[] strList = FileHelper.dg(FileHelper.dc(StringTable.GetText5(), StringTable.GetText80() + txturl + StringTable.GetText82()+index.ToString()), StringTable.GetText7());
                 // Numbering carries on from the rows already in the list.
                 int indexNum = listView1.Items.Count;
@@ -1187,7 +1188,7 @@ namespace 通用
                 //创建网络请求获取文案列表
              
                 string txturl = FileHelper.de(StringTable.GetText4());
-                int index = listView1.Items.Count / 10;
+                int index = (listView1.Items.Count + 9) / 10;
                 string[] strList = FileHelper.dg(FileHelper.dc(StringTable.GetText5(), StringTable.GetText6() + txturl + StringTable.GetText82() + index.ToString()), StringTable.GetText7());
                 int indexNum = listView1.Items.Count;
                 foreach (string value in strList)

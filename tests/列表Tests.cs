@@ -59,9 +59,10 @@ namespace Tests
                 窗口.调(form, "label电视剧_Click");
                 窗口.调(form, "pictureBox搜索中_Click");
                 核对(窗口.行(form), 窗口.数据("series.txt").Take(20).ToArray(), 1);
-                // The series end at page 2: the empty answer has no field separator and adds nothing.
+                // The 21 series end with a short page 2; past it the empty answer adds nothing.
                 窗口.调(form, "pictureBox搜索中_Click");
-                Assert.Equal(20, 窗口.行(form).Length);
+                窗口.调(form, "pictureBox搜索中_Click");
+                核对(窗口.行(form), 窗口.数据("series.txt"), 1);
             }
         }
 
