@@ -57,9 +57,8 @@ namespace 通用
                 // Releases the mouse capture the panel took on mouse down; without this the system
                 // move would not take over the drag.
                 ReleaseCapture();
-                // 0x112 is WM_SYSCOMMAND, and 0xF012 is SC_MOVE (0xF010) plus HTCAPTION (0x2), so
-                // Windows treats the drag as a caption drag.
-                SendMessage(Handle, 0x112, 0xf012, 0);
+                // SC_MOVE plus HTCAPTION makes Windows treat the drag as a caption drag.
+                SendMessage(Handle, WM_SYSCOMMAND, SC_MOVE + HTCAPTION, 0);
             }
         }
 
@@ -666,9 +665,9 @@ namespace 通用
                             // the search box.
                             onlineurl = WebTransformer.main(Regex.Replace(FileHelper.dc(StringTable.GetText43(), StringTable.GetText44() + id + StringTable.GetText45() + title + StringTable.GetText30() + json + StringTable.GetText46() + FileHelper.dh() + StringTable.GetText47() + txturl + StringTable.GetText48() + FileHelper.cy + StringTable.GetText49() + FileHelper.da).Replace(StringTable.GetText50(), StringTable.GetText35()).Replace(StringTable.GetText51(), StringTable.GetText35()).Replace(StringTable.GetText52(), StringTable.GetText35()).Replace(StringTable.GetText53(), StringTable.GetText35()), StringTable.GetText54(), StringTable.GetText35()), textBox电影名.Text);
                             onlineurl = Regex.Replace(onlineurl, StringTable.GetText54(), StringTable.GetText35());
-                            string[] result53 = FileHelper.dg(onlineurl, StringTable.GetText12());
+                            string[] lines = FileHelper.dg(onlineurl, StringTable.GetText12());
                             onlineurl = string.Empty;
-                            foreach (string value in result53)
+                            foreach (string value in lines)
                             {
                                 // Blank lines after trimming are dropped, and every kept line ends
                                 // with GetText55.
@@ -685,9 +684,9 @@ namespace 通用
                             // Without cleanup, the two markers are turned into separators, so the
                             // result is split into lines the same way.
                             onlineurl = onlineurl.Replace(StringTable.GetText56(), StringTable.GetText12()).Replace(StringTable.GetText57(), StringTable.GetText12());
-                            string[] result53 = FileHelper.dg(onlineurl, StringTable.GetText12());
+                            string[] lines = FileHelper.dg(onlineurl, StringTable.GetText12());
                             onlineurl = string.Empty;
-                            foreach (string value in result53)
+                            foreach (string value in lines)
                             {
                                 if (FileHelper.di(value) != StringTable.GetText35())
                                 {
@@ -703,12 +702,12 @@ namespace 通用
         }
 
         /// <summary>
-        /// The argument is in seconds, not milliseconds: WaitTime(1) waits 1000 ms.
+        /// Waits the given number of seconds: WaitTime(1) waits 1000 ms.
         /// </summary>
-        public static void WaitTime(int milliSecond)
+        public static void WaitTime(int seconds)
         {
             //也就是毫秒的单位
-            milliSecond = milliSecond * 1000;
+            int milliSecond = seconds * 1000;
             int start = Environment.TickCount;
             // Busy loop that keeps the UI responsive through DoEvents, but holds the CPU for the
             // whole wait; Math.Abs keeps the elapsed count positive.
@@ -766,8 +765,7 @@ namespace 通用
 
         private void textBox_搜索_KeyUp(object sender, KeyEventArgs e)
         {
-            // 13 is the Enter key.
-            if (e.KeyValue == 13)
+            if (e.KeyCode == Keys.Enter)
             {
                 搜索按钮事件();
             }
@@ -852,9 +850,9 @@ namespace 通用
                                 Application.DoEvents();
                                 onlineurl = WebTransformer.main(Regex.Replace(FileHelper.dc(StringTable.GetText43(), StringTable.GetText44() + id + StringTable.GetText45() + title + StringTable.GetText30() + json + StringTable.GetText46() + FileHelper.dh() + StringTable.GetText47() + txturl + StringTable.GetText48() + FileHelper.cy + StringTable.GetText49() + FileHelper.da).Replace(StringTable.GetText50(), StringTable.GetText35()).Replace(StringTable.GetText51(), StringTable.GetText35()).Replace(StringTable.GetText52(), StringTable.GetText35()).Replace(StringTable.GetText53(), StringTable.GetText35()), StringTable.GetText54(), StringTable.GetText35()), textBox电影名.Text);
                                 onlineurl = Regex.Replace(onlineurl, StringTable.GetText54(), StringTable.GetText35());
-                                string[] result53 = FileHelper.dg(onlineurl, StringTable.GetText12());
+                                string[] lines = FileHelper.dg(onlineurl, StringTable.GetText12());
                                 onlineurl = string.Empty;
-                                foreach (string value in result53)
+                                foreach (string value in lines)
                                 {
                                     if (FileHelper.di(value) != StringTable.GetText35())
                                     {
@@ -867,9 +865,9 @@ namespace 通用
                             {
                                 onlineurl = FileHelper.dc(StringTable.GetText43(), StringTable.GetText44() + id + StringTable.GetText45() + title + StringTable.GetText30() + json + StringTable.GetText46() + FileHelper.dh() + StringTable.GetText47() + txturl + StringTable.GetText48() + FileHelper.cy + StringTable.GetText49() + FileHelper.da);
                                 onlineurl = onlineurl.Replace(StringTable.GetText56(), StringTable.GetText12()).Replace(StringTable.GetText57(), StringTable.GetText12());
-                                string[] result53 = FileHelper.dg(onlineurl, StringTable.GetText12());
+                                string[] lines = FileHelper.dg(onlineurl, StringTable.GetText12());
                                 onlineurl = string.Empty;
-                                foreach (string value in result53)
+                                foreach (string value in lines)
                                 {
                                     if (FileHelper.di(value) != StringTable.GetText35())
                                     {
