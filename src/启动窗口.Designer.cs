@@ -146,7 +146,7 @@ namespace 通用
             this.pictureBox_最小化.Size = new System.Drawing.Size(25, 25);
             this.pictureBox_最小化.TabIndex = 3;
             this.pictureBox_最小化.TabStop = false;
-            this.pictureBox_最小化.Click += new System.EventHandler(this.label菜单_最小化_Click);
+            this.pictureBox_最小化.Click += new System.EventHandler(this.pictureBox_最小化_Click);
             this.pictureBox_最小化.MouseEnter += new System.EventHandler(this.pictureBox_最小化_MouseEnter);
             this.pictureBox_最小化.MouseLeave += new System.EventHandler(this.pictureBox_最小化_MouseLeave);
             // 
@@ -230,7 +230,7 @@ namespace 通用
             this.button激活码.TabIndex = 13;
             this.button激活码.Text = StringTable.GetText103();
             this.button激活码.UseVisualStyleBackColor = true;
-            this.button激活码.Click += new System.EventHandler(this.label_收藏列表_copy_MouseEnter);
+            this.button激活码.Click += new System.EventHandler(this.button激活码_Click);
             // 
             // panel采集地址框
             // 
@@ -306,7 +306,7 @@ namespace 通用
             this.label1.TabIndex = 8;
             this.label1.Text = StringTable.GetText103();
             this.label1.Visible = false;
-            this.label1.Click += new System.EventHandler(this.label_Cookie_DoubleClick);
+            this.label1.Click += new System.EventHandler(this.label1_Click);
             // 
             // label电影
             // 
@@ -454,8 +454,8 @@ namespace 通用
             this.label_搜索结果.TabIndex = 5;
             this.label_搜索结果.Text = "搜索结果";
             this.label_搜索结果.Click += new System.EventHandler(this.label_搜索结果_Click);
-            this.label_搜索结果.MouseEnter += new System.EventHandler(this.label_最近浏览_MouseEnter);
-            this.label_搜索结果.MouseLeave += new System.EventHandler(this.label_最近浏览_MouseLeave);
+            this.label_搜索结果.MouseEnter += new System.EventHandler(this.label_搜索结果_MouseEnter);
+            this.label_搜索结果.MouseLeave += new System.EventHandler(this.label_搜索结果_MouseLeave);
             // 
             // label_随机推荐
             // 
@@ -467,7 +467,7 @@ namespace 通用
             this.label_随机推荐.Size = new System.Drawing.Size(65, 20);
             this.label_随机推荐.TabIndex = 4;
             this.label_随机推荐.Text = "随机推荐";
-            this.label_随机推荐.Click += new System.EventHandler(this.label_最近浏览_Click);
+            this.label_随机推荐.Click += new System.EventHandler(this.label_随机推荐_Click);
             this.label_随机推荐.MouseEnter += new System.EventHandler(this.label_随机推荐_MouseEnter);
             this.label_随机推荐.MouseLeave += new System.EventHandler(this.label_随机推荐_MouseLeave);
             // 
@@ -481,7 +481,7 @@ namespace 通用
             this.label_最近浏览.Size = new System.Drawing.Size(65, 20);
             this.label_最近浏览.TabIndex = 3;
             this.label_最近浏览.Text = "最近浏览";
-            this.label_最近浏览.Click += new System.EventHandler(this.label_收藏列表_Click);
+            this.label_最近浏览.Click += new System.EventHandler(this.label_最近浏览_Click);
             this.label_最近浏览.MouseEnter += new System.EventHandler(this.label_Enter);
             this.label_最近浏览.MouseLeave += new System.EventHandler(this.label_Leave);
             // 
@@ -510,7 +510,7 @@ namespace 通用
             this.textBox采集状态.Size = new System.Drawing.Size(376, 487);
             this.textBox采集状态.TabIndex = 1;
             this.textBox采集状态.Text = "config";
-            this.textBox采集状态.TextChanged += new System.EventHandler(this.label影视文案_Click);
+            this.textBox采集状态.TextChanged += new System.EventHandler(this.textBox采集状态_TextChanged);
             // 
             // button_搜索
             // 

@@ -276,7 +276,7 @@ namespace 通用
             pictureBox_最小化.BackColor = Color.FromArgb(54, 108, 179);
         }
 
-        private void label菜单_最小化_Click(object sender, EventArgs e)
+        private void pictureBox_最小化_Click(object sender, EventArgs e)
         {
             this.WindowState = FormWindowState.Minimized;
         }
@@ -424,12 +424,12 @@ namespace 通用
 
         }
 
-        private void label_最近浏览_MouseEnter(object sender, EventArgs e)
+        private void label_搜索结果_MouseEnter(object sender, EventArgs e)
         {
 
         }
 
-        private void label_最近浏览_MouseLeave(object sender, EventArgs e)
+        private void label_搜索结果_MouseLeave(object sender, EventArgs e)
         {
 
         }
@@ -449,10 +449,7 @@ namespace 通用
             搜索按钮事件();
         }
 
-        /// <summary>
-        /// Wired to the random-recommend tab, despite the handler name.
-        /// </summary>
-        private void label_最近浏览_Click(object sender, EventArgs e)
+        private void label_随机推荐_Click(object sender, EventArgs e)
         {
             //随机获取推荐影视文案
             pictureBox搜索中.Visible = false;
@@ -530,10 +527,9 @@ namespace 通用
         }
 
         /// <summary>
-        /// Wired to the recent-history tab; fills the list from the local history file instead of
-        /// the network.
+        /// Fills the list from the local history file instead of the network.
         /// </summary>
-        private void label_收藏列表_Click(object sender, EventArgs e)
+        private void label_最近浏览_Click(object sender, EventArgs e)
         {
             pictureBox搜索中.Visible = false;
 
@@ -586,7 +582,7 @@ namespace 通用
             }
         }
 
-        private void label_收藏列表_copy_MouseEnter(object sender, EventArgs e)
+        private void button激活码_Click(object sender, EventArgs e)
         {
 
         }
@@ -717,7 +713,7 @@ namespace 通用
             }
         }
 
-        private void label影视文案_Click(object sender, EventArgs e)
+        private void textBox采集状态_TextChanged(object sender, EventArgs e)
         {
 
         }
@@ -776,7 +772,7 @@ namespace 通用
             textBox采集状态.Text = FileHelper.di(StringTable.GetText62(), StringTable.GetText11()).Replace(StringTable.GetText8(), StringTable.GetText12());
         }
 
-        private void label_Cookie_DoubleClick(object sender, EventArgs e)
+        private void label1_Click(object sender, EventArgs e)
         {
 
             textBox采集状态.Text = StringTable.GetText35();

@@ -71,7 +71,7 @@ namespace Tests
         {
             using (启动窗口 form = 窗口.解锁())
             {
-                窗口.调(form, "label_最近浏览_Click");
+                窗口.调(form, "label_随机推荐_Click");
                 string[][] rows = 窗口.行(form);
                 Assert.Equal(22, rows.Length);
                 Assert.Equal(new[] { StringTable.GetText35(), StringTable.GetText36(), StringTable.GetText35() }, rows[0]);
@@ -98,12 +98,12 @@ namespace Tests
         {
             using (启动窗口 form = 窗口.解锁())
             {
-                窗口.调(form, "label_收藏列表_Click");
+                窗口.调(form, "label_最近浏览_Click");
                 Assert.Empty(窗口.行(form));
 
                 string s = StringTable.GetText8();
                 FileHelper.df("7" + s + "newer" + s + "m07" + StringTable.GetText7() + "3" + s + "older" + s + "t03" + StringTable.GetText7(), 窗口.历史文件);
-                窗口.调(form, "label_收藏列表_Click");
+                窗口.调(form, "label_最近浏览_Click");
                 Assert.Equal(new[] { new[] { "1", "newer", "m07" }, new[] { "2", "older", "t03" } }, 窗口.行(form));
             }
         }

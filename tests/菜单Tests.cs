@@ -82,7 +82,7 @@ namespace Tests
         {
             // Not shown: with no window manager here, a shown window would not be minimised.
             启动窗口 form = new 启动窗口();
-            窗口.调(form, "label菜单_最小化_Click");
+            窗口.调(form, "pictureBox_最小化_Click");
             Assert.Equal(FormWindowState.Minimized, form.WindowState);
             窗口.调(form, "关闭页面_Click");
             Assert.True(form.IsDisposed);
