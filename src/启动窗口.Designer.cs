@@ -38,7 +38,7 @@ namespace 通用
             this.panel菜单 = new System.Windows.Forms.Panel();
             this.label_新版本 = new System.Windows.Forms.Label();
             this.label菜单_价格 = new System.Windows.Forms.Label();
-            this.label菜单_关闭 = new System.Windows.Forms.Label();
+            this.label菜单_反馈 = new System.Windows.Forms.Label();
             this.pictureBox_最小化 = new System.Windows.Forms.PictureBox();
             this.pictureBox关闭 = new System.Windows.Forms.PictureBox();
             this.label_title = new System.Windows.Forms.Label();
@@ -85,7 +85,7 @@ namespace 通用
             this.panel菜单.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(54)))), ((int)(((byte)(108)))), ((int)(((byte)(179)))));
             this.panel菜单.Controls.Add(this.label_新版本);
             this.panel菜单.Controls.Add(this.label菜单_价格);
-            this.panel菜单.Controls.Add(this.label菜单_关闭);
+            this.panel菜单.Controls.Add(this.label菜单_反馈);
             this.panel菜单.Controls.Add(this.pictureBox_最小化);
             this.panel菜单.Controls.Add(this.pictureBox关闭);
             this.panel菜单.Controls.Add(this.label_title);
@@ -106,7 +106,7 @@ namespace 通用
             this.label_新版本.TabIndex = 51;
             this.label_新版本.Text = "有新的版本：";
             this.label_新版本.Visible = false;
-            this.label_新版本.Click += new System.EventHandler(this.label_新版本_Click_1);
+            this.label_新版本.Click += new System.EventHandler(this.label_新版本_Click);
             // 
             // label菜单_价格
             // 
@@ -120,22 +120,22 @@ namespace 通用
             this.label菜单_价格.Text = "帮助指南";
             this.label菜单_价格.Visible = false;
             this.label菜单_价格.Click += new System.EventHandler(this.label菜单_价格_Click);
-            this.label菜单_价格.MouseEnter += new System.EventHandler(this.label菜单_设置_MouseEnter);
-            this.label菜单_价格.MouseLeave += new System.EventHandler(this.label菜单_设置_MouseLeave);
+            this.label菜单_价格.MouseEnter += new System.EventHandler(this.label菜单_价格_MouseEnter);
+            this.label菜单_价格.MouseLeave += new System.EventHandler(this.label菜单_价格_MouseLeave);
             // 
-            // label菜单_关闭
+            // label菜单_反馈
             // 
-            this.label菜单_关闭.AutoSize = true;
-            this.label菜单_关闭.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.label菜单_关闭.ForeColor = System.Drawing.SystemColors.GradientActiveCaption;
-            this.label菜单_关闭.Location = new System.Drawing.Point(736, 17);
-            this.label菜单_关闭.Name = "label菜单_关闭";
-            this.label菜单_关闭.Size = new System.Drawing.Size(65, 20);
-            this.label菜单_关闭.TabIndex = 4;
-            this.label菜单_关闭.Text = "问题反馈";
-            this.label菜单_关闭.Click += new System.EventHandler(this.label_新版本_Click);
-            this.label菜单_关闭.MouseEnter += new System.EventHandler(this.label菜单_关闭_MouseEnter);
-            this.label菜单_关闭.MouseLeave += new System.EventHandler(this.label菜单_关闭_MouseLeave);
+            this.label菜单_反馈.AutoSize = true;
+            this.label菜单_反馈.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.label菜单_反馈.ForeColor = System.Drawing.SystemColors.GradientActiveCaption;
+            this.label菜单_反馈.Location = new System.Drawing.Point(736, 17);
+            this.label菜单_反馈.Name = "label菜单_反馈";
+            this.label菜单_反馈.Size = new System.Drawing.Size(65, 20);
+            this.label菜单_反馈.TabIndex = 4;
+            this.label菜单_反馈.Text = "问题反馈";
+            this.label菜单_反馈.Click += new System.EventHandler(this.label菜单_反馈_Click);
+            this.label菜单_反馈.MouseEnter += new System.EventHandler(this.label菜单_反馈_MouseEnter);
+            this.label菜单_反馈.MouseLeave += new System.EventHandler(this.label菜单_反馈_MouseLeave);
             // 
             // pictureBox_最小化
             // 
@@ -572,7 +572,7 @@ namespace 通用
         public Label label_title;
         private PictureBox pictureBox关闭;
         private PictureBox pictureBox_最小化;
-        private Label label菜单_关闭;
+        private Label label菜单_反馈;
         private Label label菜单_价格;
         public Label label_搜索结果;
         public Label label_随机推荐;

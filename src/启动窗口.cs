@@ -261,7 +261,7 @@ namespace 通用
             pictureBox关闭.BackColor = Color.FromArgb(54, 108, 179);
         }
 
-        private void label_新版本_Click(object sender, EventArgs e)
+        private void label菜单_反馈_Click(object sender, EventArgs e)
         {
             MessageBox.Show(AboutText.main(), StringTable.GetText18());
         }
@@ -281,22 +281,22 @@ namespace 通用
             this.WindowState = FormWindowState.Minimized;
         }
 
-        private void label菜单_关闭_MouseEnter(object sender, EventArgs e)
+        private void label菜单_反馈_MouseEnter(object sender, EventArgs e)
         {
-            label菜单_关闭.ForeColor = Color.FromArgb(255, 255, 255);
+            label菜单_反馈.ForeColor = Color.FromArgb(255, 255, 255);
         }
 
-        private void label菜单_关闭_MouseLeave(object sender, EventArgs e)
+        private void label菜单_反馈_MouseLeave(object sender, EventArgs e)
         {
-            label菜单_关闭.ForeColor = Color.FromArgb(185, 209, 234);
+            label菜单_反馈.ForeColor = Color.FromArgb(185, 209, 234);
         }
 
-        private void label菜单_设置_MouseEnter(object sender, EventArgs e)
+        private void label菜单_价格_MouseEnter(object sender, EventArgs e)
         {
             label菜单_价格.ForeColor = Color.FromArgb(255, 255, 255);
         }
 
-        private void label菜单_设置_MouseLeave(object sender, EventArgs e)
+        private void label菜单_价格_MouseLeave(object sender, EventArgs e)
         {
             label菜单_价格.ForeColor = Color.FromArgb(185, 209, 234);
         }
@@ -1053,7 +1053,7 @@ namespace 通用
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void label_新版本_Click_1(object sender, EventArgs e)
+        private void label_新版本_Click(object sender, EventArgs e)
         {
             Process.Start(FileHelper.de());
         }

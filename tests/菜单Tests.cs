@@ -58,7 +58,7 @@ namespace Tests
         {
             using (启动窗口 form = 窗口.打开())
             {
-                Assert.Equal(StringTable.GetText86() + FileHelper.dh(), 窗口.消息(() => 窗口.调(form, "label_新版本_Click")));
+                Assert.Equal(StringTable.GetText86() + FileHelper.dh(), 窗口.消息(() => 窗口.调(form, "label菜单_反馈_Click")));
             }
         }
 
@@ -73,7 +73,7 @@ namespace Tests
                 Assert.EndsWith(latest, form.label_新版本.Text);
                 Assert.NotEqual(string.Empty, FileHelper.di(FileHelper.de(), string.Empty));
                 // Opening the page through the system is the Windows desktop's step; Mono refuses it.
-                Assert.Throws<TargetInvocationException>(() => 窗口.调(form, "label_新版本_Click_1"));
+                Assert.Throws<TargetInvocationException>(() => 窗口.调(form, "label_新版本_Click"));
             }
         }
 
