@@ -44,7 +44,7 @@ namespace 通用
             this.label_title = new System.Windows.Forms.Label();
             this.pictureBox头像 = new System.Windows.Forms.PictureBox();
             this.panel主体 = new System.Windows.Forms.Panel();
-            this.pictureBox搜索中 = new System.Windows.Forms.Button();
+            this.button_加载更多 = new System.Windows.Forms.Button();
             this.button激活码 = new System.Windows.Forms.Button();
             this.panel采集地址框 = new System.Windows.Forms.Panel();
             this.textBox电影名 = new System.Windows.Forms.TextBox();
@@ -185,7 +185,7 @@ namespace 通用
             // panel主体
             // 
             this.panel主体.BackColor = System.Drawing.Color.AliceBlue;
-            this.panel主体.Controls.Add(this.pictureBox搜索中);
+            this.panel主体.Controls.Add(this.button_加载更多);
             this.panel主体.Controls.Add(this.button激活码);
             this.panel主体.Controls.Add(this.panel采集地址框);
             this.panel主体.Controls.Add(this.label标题);
@@ -202,21 +202,21 @@ namespace 通用
             this.panel主体.Size = new System.Drawing.Size(898, 561);
             this.panel主体.TabIndex = 1;
             // 
-            // pictureBox搜索中
+            // button_加载更多
             // 
-            this.pictureBox搜索中.BackColor = System.Drawing.Color.DodgerBlue;
-            this.pictureBox搜索中.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.pictureBox搜索中.FlatAppearance.BorderSize = 0;
-            this.pictureBox搜索中.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.pictureBox搜索中.Font = new System.Drawing.Font(StringTable.GetText100(), 10.5F);
-            this.pictureBox搜索中.ForeColor = System.Drawing.Color.White;
-            this.pictureBox搜索中.Location = new System.Drawing.Point(588, 348);
-            this.pictureBox搜索中.Name = "pictureBox搜索中";
-            this.pictureBox搜索中.Size = new System.Drawing.Size(73, 28);
-            this.pictureBox搜索中.TabIndex = 14;
-            this.pictureBox搜索中.Text = "加载更多";
-            this.pictureBox搜索中.UseVisualStyleBackColor = false;
-            this.pictureBox搜索中.Click += new System.EventHandler(this.pictureBox搜索中_Click);
+            this.button_加载更多.BackColor = System.Drawing.Color.DodgerBlue;
+            this.button_加载更多.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.button_加载更多.FlatAppearance.BorderSize = 0;
+            this.button_加载更多.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.button_加载更多.Font = new System.Drawing.Font(StringTable.GetText100(), 10.5F);
+            this.button_加载更多.ForeColor = System.Drawing.Color.White;
+            this.button_加载更多.Location = new System.Drawing.Point(588, 348);
+            this.button_加载更多.Name = "button_加载更多";
+            this.button_加载更多.Size = new System.Drawing.Size(73, 28);
+            this.button_加载更多.TabIndex = 14;
+            this.button_加载更多.Text = "加载更多";
+            this.button_加载更多.UseVisualStyleBackColor = false;
+            this.button_加载更多.Click += new System.EventHandler(this.button_加载更多_Click);
             // 
             // button激活码
             // 
@@ -598,7 +598,7 @@ namespace 通用
         private PictureBox pictureBox电影运行;
         private Button button采集测试;
         private Button button激活码;
-        private Button pictureBox搜索中;
+        private Button button_加载更多;
         public Label label最新文案;
 
         public Label label电视剧;

@@ -88,10 +88,10 @@ namespace 通用
             #region 刷新列表
             // The load-more button is parented to the list itself, so its location is in list
             // coordinates and it floats over the rows.
-            listView1.Controls.Add(pictureBox搜索中);
+            listView1.Controls.Add(button_加载更多);
             // Centred across the list and raised two button heights from its bottom; with a 508 x
             // 487 list and a 73 x 28 button that gives (217, 431).
-            pictureBox搜索中.Location = new Point((listView1.Width - pictureBox搜索中.Width) / 2, listView1.Height - pictureBox搜索中.Height - pictureBox搜索中.Height);
+            button_加载更多.Location = new Point((listView1.Width - button_加载更多.Width) / 2, listView1.Height - button_加载更多.Height - button_加载更多.Height);
             // The list is filled only when the search button is visible, which 停用按钮 turns off
             // while the app is not activated.
             if (button_搜索.Visible)
@@ -355,7 +355,7 @@ namespace 通用
                     // a re-entry through DoEvents does not start a second search.
                     if (button_搜索.Text == StringTable.GetText13())
                     {
-                        pictureBox搜索中.Visible = false;
+                        button_加载更多.Visible = false;
 
                         button_搜索.Text = StringTable.GetText26();
                         button_搜索.BackColor = System.Drawing.Color.FromArgb(221, 186, 49);
@@ -452,7 +452,7 @@ namespace 通用
         private void label_随机推荐_Click(object sender, EventArgs e)
         {
             //随机获取推荐影视文案
-            pictureBox搜索中.Visible = false;
+            button_加载更多.Visible = false;
             label_搜索结果.Font = label电影.Font;
             label_最近浏览.Font = label电影.Font;
             label_随机推荐.Font = label指向设备.Font;
@@ -531,7 +531,7 @@ namespace 通用
         /// </summary>
         private void label_最近浏览_Click(object sender, EventArgs e)
         {
-            pictureBox搜索中.Visible = false;
+            button_加载更多.Visible = false;
 
             label_搜索结果.Font = label电影.Font;
             label_最近浏览.Font = label指向设备.Font;
@@ -1061,7 +1061,7 @@ namespace 通用
         private void label最新文案_Click(object sender, EventArgs e)
         {
             //获取电影最新文案列表
-            pictureBox搜索中.Visible = true;
+            button_加载更多.Visible = true;
             label_搜索结果.Font = label电影.Font;
             label_最近浏览.Font = label电影.Font;
             label最新文案.Font = label指向设备.Font;
@@ -1103,7 +1103,7 @@ namespace 通用
         private void label电视剧_Click(object sender, EventArgs e)
         {
             //获取最新电视剧文案列表
-            pictureBox搜索中.Visible = true;
+            button_加载更多.Visible = true;
             label_搜索结果.Font = label电影.Font;
             label_最近浏览.Font = label电影.Font;
             label电视剧.Font = label指向设备.Font;
@@ -1146,9 +1146,9 @@ namespace 通用
         /// Load-more button: appends the next page of the tab that is active, found by its
         /// underlined font.
         /// </summary>
-        private void pictureBox搜索中_Click(object sender, EventArgs e)
+        private void button_加载更多_Click(object sender, EventArgs e)
         {
-            pictureBox搜索中.Text = StringTable.GetText27();
+            button_加载更多.Text = StringTable.GetText27();
             if (label电视剧.Font == label指向设备.Font)
             {
                 //创建网络请求获取文案列表
@@ -1200,7 +1200,7 @@ namespace 通用
                     }
                 }
             }
-            pictureBox搜索中.Text = StringTable.GetText83();
+            button_加载更多.Text = StringTable.GetText83();
         }
     }
 }

@@ -53,15 +53,15 @@ namespace Tests
         {
             using (启动窗口 form = 窗口.解锁())
             {
-                窗口.调(form, "pictureBox搜索中_Click");
+                窗口.调(form, "button_加载更多_Click");
                 核对(窗口.行(form), 窗口.数据("films.txt").Take(20).ToArray(), 1);
 
                 窗口.调(form, "label电视剧_Click");
-                窗口.调(form, "pictureBox搜索中_Click");
+                窗口.调(form, "button_加载更多_Click");
                 核对(窗口.行(form), 窗口.数据("series.txt").Take(20).ToArray(), 1);
                 // The 21 series end with a short page 2; past it the empty answer adds nothing.
-                窗口.调(form, "pictureBox搜索中_Click");
-                窗口.调(form, "pictureBox搜索中_Click");
+                窗口.调(form, "button_加载更多_Click");
+                窗口.调(form, "button_加载更多_Click");
                 核对(窗口.行(form), 窗口.数据("series.txt"), 1);
             }
         }
