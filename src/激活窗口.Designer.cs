@@ -7,7 +7,7 @@ namespace 通用
             this.pictureBox背景 = new System.Windows.Forms.PictureBox();
             this.用户名 = new System.Windows.Forms.TextBox();
             this.秘钥 = new System.Windows.Forms.TextBox();
-            this.csdmjltb = new System.Windows.Forms.TextBox();
+            this.机器码 = new System.Windows.Forms.TextBox();
             this.label提示 = new System.Windows.Forms.Label();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox背景)).BeginInit();
             this.SuspendLayout();
@@ -49,15 +49,15 @@ namespace 通用
             this.秘钥.MouseClick += new System.Windows.Forms.MouseEventHandler(this.秘钥_MouseClick);
             this.秘钥.KeyDown += new System.Windows.Forms.KeyEventHandler(this.秘钥_KeyDown);
             // 
-            // csdmjltb
+            // 机器码
             // 
-            this.csdmjltb.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.csdmjltb.Location = new System.Drawing.Point(18, 139);
-            this.csdmjltb.Name = "csdmjltb";
-            this.csdmjltb.Size = new System.Drawing.Size(112, 13);
-            this.csdmjltb.TabIndex = 3;
-            this.csdmjltb.Text = "机器码";
-            this.csdmjltb.MouseClick += new System.Windows.Forms.MouseEventHandler(this.csdmjltb_MouseClick);
+            this.机器码.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.机器码.Location = new System.Drawing.Point(18, 139);
+            this.机器码.Name = "机器码";
+            this.机器码.Size = new System.Drawing.Size(112, 13);
+            this.机器码.TabIndex = 3;
+            this.机器码.Text = "机器码";
+            this.机器码.MouseClick += new System.Windows.Forms.MouseEventHandler(this.机器码_MouseClick);
             // 
             // label提示
             // 
@@ -75,7 +75,7 @@ namespace 通用
             this.BackColor = System.Drawing.Color.White;
             this.ClientSize = new System.Drawing.Size(405, 180);
             this.Controls.Add(this.label提示);
-            this.Controls.Add(this.csdmjltb);
+            this.Controls.Add(this.机器码);
             this.Controls.Add(this.秘钥);
             this.Controls.Add(this.用户名);
             this.Controls.Add(this.pictureBox背景);
@@ -98,7 +98,7 @@ namespace 通用
         public System.Windows.Forms.PictureBox pictureBox背景;
         private System.Windows.Forms.TextBox 用户名;
         private System.Windows.Forms.TextBox 秘钥;
-        private System.Windows.Forms.TextBox csdmjltb;
+        private System.Windows.Forms.TextBox 机器码;
         private System.Windows.Forms.Label label提示;
     }
 }

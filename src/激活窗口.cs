@@ -26,11 +26,11 @@ namespace 通用
             秘钥.SelectAll();
         }
 
-        private void csdmjltb_MouseClick(object sender, MouseEventArgs e)
+        private void 机器码_MouseClick(object sender, MouseEventArgs e)
         {
             // The machine code, selected for copying.
-            csdmjltb.Text = FileHelper.da;
-            csdmjltb.SelectAll();
+            机器码.Text = FileHelper.da;
+            机器码.SelectAll();
         }
 
         /// <summary>

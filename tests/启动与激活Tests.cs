@@ -64,13 +64,13 @@ namespace Tests
             {
                 激活窗口 activation = (激活窗口)form.OwnedForms[0];
                 MouseEventArgs click = new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0);
-                foreach (string box in new[] { "用户名", "秘钥", "csdmjltb" })
+                foreach (string box in new[] { "用户名", "秘钥", "机器码" })
                 {
                     窗口.调(activation, box + "_MouseClick", null, click);
                     TextBox textBox = 窗口.取<TextBox>(activation, box);
                     Assert.Equal(textBox.Text, textBox.SelectedText);
                 }
-                Assert.Equal(FileHelper.da, 窗口.取<TextBox>(activation, "csdmjltb").Text);
+                Assert.Equal(FileHelper.da, 窗口.取<TextBox>(activation, "机器码").Text);
                 Assert.Matches("^[0-9a-f]{32}$", FileHelper.da);
             }
         }
