@@ -58,7 +58,7 @@ namespace 通用
             this.label最新文案 = new System.Windows.Forms.Label();
             this.button采集测试 = new System.Windows.Forms.Button();
             this.pictureBox电影运行 = new System.Windows.Forms.PictureBox();
-            this.button_影视下载地址 = new System.Windows.Forms.Button();
+            this.button_去水印 = new System.Windows.Forms.Button();
             this.listView1 = new System.Windows.Forms.ListView();
             this.columnHeader1 = ((System.Windows.Forms.ColumnHeader)(new System.Windows.Forms.ColumnHeader()));
             this.columnHeader2 = ((System.Windows.Forms.ColumnHeader)(new System.Windows.Forms.ColumnHeader()));
@@ -327,7 +327,7 @@ namespace 通用
             this.panel影视文案.Controls.Add(this.label最新文案);
             this.panel影视文案.Controls.Add(this.button采集测试);
             this.panel影视文案.Controls.Add(this.pictureBox电影运行);
-            this.panel影视文案.Controls.Add(this.button_影视下载地址);
+            this.panel影视文案.Controls.Add(this.button_去水印);
             this.panel影视文案.Controls.Add(this.listView1);
             this.panel影视文案.Controls.Add(this.label_搜索结果);
             this.panel影视文案.Controls.Add(this.label_随机推荐);
@@ -384,22 +384,22 @@ namespace 通用
             this.pictureBox电影运行.TabStop = false;
             this.pictureBox电影运行.Visible = false;
             // 
-            // button_影视下载地址
+            // button_去水印
             // 
-            this.button_影视下载地址.BackColor = System.Drawing.Color.AliceBlue;
-            this.button_影视下载地址.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(41)))), ((int)(((byte)(128)))), ((int)(((byte)(185)))));
-            this.button_影视下载地址.FlatAppearance.BorderSize = 0;
-            this.button_影视下载地址.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.button_影视下载地址.Font = new System.Drawing.Font(StringTable.GetText100(), 8.999999F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.button_影视下载地址.ForeColor = System.Drawing.Color.DodgerBlue;
-            this.button_影视下载地址.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.button_影视下载地址.Location = new System.Drawing.Point(336, 3);
-            this.button_影视下载地址.Name = "button_影视下载地址";
-            this.button_影视下载地址.Size = new System.Drawing.Size(175, 25);
-            this.button_影视下载地址.TabIndex = 11;
-            this.button_影视下载地址.Text = "去除解说或影视水印";
-            this.button_影视下载地址.UseVisualStyleBackColor = false;
-            this.button_影视下载地址.Click += new System.EventHandler(this.button_影视下载地址_Click);
+            this.button_去水印.BackColor = System.Drawing.Color.AliceBlue;
+            this.button_去水印.FlatAppearance.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(41)))), ((int)(((byte)(128)))), ((int)(((byte)(185)))));
+            this.button_去水印.FlatAppearance.BorderSize = 0;
+            this.button_去水印.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.button_去水印.Font = new System.Drawing.Font(StringTable.GetText100(), 8.999999F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.button_去水印.ForeColor = System.Drawing.Color.DodgerBlue;
+            this.button_去水印.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.button_去水印.Location = new System.Drawing.Point(336, 3);
+            this.button_去水印.Name = "button_去水印";
+            this.button_去水印.Size = new System.Drawing.Size(175, 25);
+            this.button_去水印.TabIndex = 11;
+            this.button_去水印.Text = "去除解说或影视水印";
+            this.button_去水印.UseVisualStyleBackColor = false;
+            this.button_去水印.Click += new System.EventHandler(this.button_去水印_Click);
             // 
             // listView1
             // 
@@ -594,7 +594,7 @@ namespace 通用
         private Label label标题;
         private CheckBox checkBox解说去水印;
         public Label label1;
-        public Button button_影视下载地址;
+        public Button button_去水印;
         private PictureBox pictureBox电影运行;
         private Button button采集测试;
         private Button button激活码;

@@ -767,7 +767,7 @@ namespace 通用
             }
         }
 
-        private void 获取收藏列表()
+        private void 获取去水印说明()
         {
             textBox采集状态.Text = FileHelper.di(StringTable.GetText62(), StringTable.GetText11()).Replace(StringTable.GetText8(), StringTable.GetText12());
         }
@@ -882,9 +882,9 @@ namespace 通用
             }
         }
 
-        private void button_影视下载地址_Click(object sender, EventArgs e)
+        private void button_去水印_Click(object sender, EventArgs e)
         {
-            获取收藏列表();
+            获取去水印说明();
         }
 
         private void label_版本_Click(object sender, EventArgs e)

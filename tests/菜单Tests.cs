@@ -47,7 +47,7 @@ namespace Tests
         {
             using (启动窗口 form = 窗口.打开())
             {
-                窗口.调(form, "button_影视下载地址_Click");
+                窗口.调(form, "button_去水印_Click");
                 string help = string.Join(StringTable.GetText12(), 窗口.数据("help.txt").Select(line => line[0]));
                 Assert.Equal(help, 窗口.取<TextBox>(form, "textBox采集状态").Text);
             }
