@@ -370,7 +370,7 @@ namespace 通用
             this.button采集测试.Text = StringTable.GetText117();
             this.button采集测试.UseVisualStyleBackColor = true;
             this.button采集测试.Visible = false;
-            this.button采集测试.Click += new System.EventHandler(this.label_版本_Click);
+            this.button采集测试.Click += new System.EventHandler(this.button采集测试_Click);
             // 
             // pictureBox电影运行
             // 

@@ -887,7 +887,7 @@ namespace 通用
             获取去水印说明();
         }
 
-        private void label_版本_Click(object sender, EventArgs e)
+        private void button采集测试_Click(object sender, EventArgs e)
         {
             MessageBox.Show(FileHelper.dh());
         }
