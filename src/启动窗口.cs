@@ -115,8 +115,8 @@ namespace 通用
                 // Lets the loading picture paint before the blocking network call below freezes
                 // the UI thread.
                 Application.DoEvents();
-                string txturl = FileHelper.de(StringTable.GetText4());
-                string[] strList = FileHelper.dg(FileHelper.dc(StringTable.GetText5(), StringTable.GetText6() + txturl), StringTable.GetText7());
+                string sign = FileHelper.de(StringTable.GetText4());
+                string[] strList = FileHelper.dg(FileHelper.dc(StringTable.GetText5(), StringTable.GetText6() + sign), StringTable.GetText7());
                 int indexNum = 0;
                 // indexNum advances for every line, including lines without the field separator,
                 // so the shown numbers can have gaps.
@@ -170,8 +170,8 @@ namespace 通用
                 pictureBox电影运行.Visible = true;
                 listView1.Items.Clear();
                 Application.DoEvents();
-                string txturl = FileHelper.de(StringTable.GetText4());
-                string[] strList = FileHelper.dg(FileHelper.dc(StringTable.GetText5(), StringTable.GetText6() + txturl), StringTable.GetText7());
+                string sign = FileHelper.de(StringTable.GetText4());
+                string[] strList = FileHelper.dg(FileHelper.dc(StringTable.GetText5(), StringTable.GetText6() + sign), StringTable.GetText7());
                 int indexNum = 0;
                 foreach (string value in strList)
                 {
@@ -365,11 +365,11 @@ namespace 通用
                         listView1.Items.Clear();
                         Application.DoEvents();
                         //根据关键词  搜索影视文案列表
-                        string txturl = FileHelper.de(textBox电影名.Text + StringTable.GetText28());
-                        string onlineurl = FileHelper.dc(StringTable.GetText5(), StringTable.GetText29() + textBox电影名.Text + StringTable.GetText30() + txturl);
+                        string sign = FileHelper.de(textBox电影名.Text + StringTable.GetText28());
+                        string reply = FileHelper.dc(StringTable.GetText5(), StringTable.GetText29() + textBox电影名.Text + StringTable.GetText30() + sign);
                         // An empty reply is treated as a failed request, and the UI is put back to
                         // idle before returning.
-                        if (onlineurl == string.Empty)
+                        if (reply == string.Empty)
                         {
                             MessageBox.Show(StringTable.GetText31(), StringTable.GetText32());
                             button_搜索.Text = StringTable.GetText13();
@@ -379,7 +379,7 @@ namespace 通用
                             return;
                         }
 
-                        string[] strList = FileHelper.dg(onlineurl, StringTable.GetText7());
+                        string[] strList = FileHelper.dg(reply, StringTable.GetText7());
 
                         int indexNum = 0;
                         foreach (string value in strList)
@@ -468,8 +468,8 @@ namespace 通用
             pictureBox电影运行.Visible = true;
             listView1.Items.Clear();
             Application.DoEvents();
-            string txturl = FileHelper.de(StringTable.GetText33());
-            string[] strList = FileHelper.dg(FileHelper.dc(StringTable.GetText5(), StringTable.GetText34() + txturl), StringTable.GetText7());
+            string sign = FileHelper.de(StringTable.GetText33());
+            string[] strList = FileHelper.dg(FileHelper.dc(StringTable.GetText5(), StringTable.GetText34() + sign), StringTable.GetText7());
             int indexNum = 0;
             foreach (string value in strList)
             {
@@ -548,10 +548,10 @@ namespace 通用
 
             if (File.Exists(FileHelper.dg() + StringTable.GetText38()))
             {
-                string txturl = FileHelper.df(FileHelper.dg() + StringTable.GetText38());
-                if (txturl != string.Empty)
+                string history = FileHelper.df(FileHelper.dg() + StringTable.GetText38());
+                if (history != string.Empty)
                 {
-                    string[] strList = FileHelper.dg(txturl, StringTable.GetText7());
+                    string[] strList = FileHelper.dg(history, StringTable.GetText7());
                     int indexNum = 0;
                     foreach (string value in strList)
                     {
@@ -1078,8 +1078,8 @@ namespace 通用
             pictureBox电影运行.Visible = true;
             listView1.Items.Clear();
             Application.DoEvents();
-            string txturl = FileHelper.de(StringTable.GetText4());
-            string[] strList = FileHelper.dg(FileHelper.dc(StringTable.GetText5(), StringTable.GetText6() + txturl), StringTable.GetText7());
+            string sign = FileHelper.de(StringTable.GetText4());
+            string[] strList = FileHelper.dg(FileHelper.dc(StringTable.GetText5(), StringTable.GetText6() + sign), StringTable.GetText7());
             int indexNum = 0;
             foreach (string value in strList)
             {
@@ -1120,8 +1120,8 @@ namespace 通用
             pictureBox电影运行.Visible = true;
             listView1.Items.Clear();
             Application.DoEvents();
-            string txturl = FileHelper.de(StringTable.GetText79());
-            string[] strList = FileHelper.dg(FileHelper.dc(StringTable.GetText5(), StringTable.GetText80() + txturl), StringTable.GetText7());
+            string sign = FileHelper.de(StringTable.GetText79());
+            string[] strList = FileHelper.dg(FileHelper.dc(StringTable.GetText5(), StringTable.GetText80() + sign), StringTable.GetText7());
             int indexNum = 0;
             foreach (string value in strList)
             {
@@ -1152,12 +1152,12 @@ namespace 通用
             if (label电视剧.Font == label指向设备.Font)
             {
                 //创建网络请求获取文案列表
-                string txturl = FileHelper.de(StringTable.GetText79());
+                string sign = FileHelper.de(StringTable.GetText79());
                 // The page number is the row count divided by 10, rounded up; with 20 rows shown,
                 // page 2 is requested, and after a short last page the empty page past it. It
                 // relies on pages of 10 rows.
                 int index = (listView1.Items.Count + 9) / 10;
-                string[] strList = FileHelper.dg(FileHelper.dc(StringTable.GetText5(), StringTable.GetText80() + txturl + StringTable.GetText82()+index.ToString()), StringTable.GetText7());
+                string[] strList = FileHelper.dg(FileHelper.dc(StringTable.GetText5(), StringTable.GetText80() + sign + StringTable.GetText82()+index.ToString()), StringTable.GetText7());
                 // Numbering carries on from the rows already in the list.
                 int indexNum = listView1.Items.Count;
                 foreach (string value in strList)
@@ -1181,9 +1181,9 @@ namespace 通用
             {
                 //创建网络请求获取文案列表
              
-                string txturl = FileHelper.de(StringTable.GetText4());
+                string sign = FileHelper.de(StringTable.GetText4());
                 int index = (listView1.Items.Count + 9) / 10;
-                string[] strList = FileHelper.dg(FileHelper.dc(StringTable.GetText5(), StringTable.GetText6() + txturl + StringTable.GetText82() + index.ToString()), StringTable.GetText7());
+                string[] strList = FileHelper.dg(FileHelper.dc(StringTable.GetText5(), StringTable.GetText6() + sign + StringTable.GetText82() + index.ToString()), StringTable.GetText7());
                 int indexNum = listView1.Items.Count;
                 foreach (string value in strList)
                 {
